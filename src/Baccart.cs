@@ -59,6 +59,8 @@ namespace Baccart
             dlgPageSetup.Document = pdDocument;
             dlgPrint.Document = pdDocument;
             dlgPrintPreview.Document = pdDocument;
+            // Each page starts from DefaultPageSettings, so the landscape pages are set here.
+            pdDocument.DefaultPageSettings.Landscape = true;
         }
 
 
