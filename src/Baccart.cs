@@ -491,6 +491,7 @@ namespace Baccart
                 game.P_Xiao = XiaoPosition(gameList.Count, temp);
                 game.P_JiaYou = JiaYouPosition(gameList.Count, temp);
             }
+            Prediction();
         }
 
         /// <summary>
