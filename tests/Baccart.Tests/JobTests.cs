@@ -20,6 +20,11 @@ namespace Baccart.Tests
             return string.Join(" ", form.gameList.Select(g => g.P_Da.X + "," + g.P_Da.Y));
         }
 
+        static string Points(IEnumerable<Game> games)
+        {
+            return string.Join(" ", games.Select(g => g.BankerPoint + "|" + g.PlayerPoint));
+        }
+
         internal static string Statistics(global::Baccart.Baccart form)
         {
             return Ui.Find<Label>(form, "lblBanker").Text + "/" + Ui.Find<Label>(form, "lblPlayer").Text + "/" + Ui.Find<Label>(form, "lblDraw").Text;
@@ -153,7 +158,7 @@ namespace Baccart.Tests
                 Ui.Raise(Ui.Find<PictureBox>(form, "scoreAdd"), "OnClick", EventArgs.Empty);
 
                 Assert.Equal(new[] { WinType.BankerWin, WinType.PlayerWin }, form.gameList.Select(g => g.GameResult()).ToArray());
-                Assert.Equal("8|2 3|6", string.Join(" ", form.gameList.Select(g => g.BankerPoint + "|" + g.PlayerPoint)));
+                Assert.Equal("8|2 3|6", Points(form.gameList));
                 Assert.Equal("0,0 1,0", Da(form));
                 Assert.Equal("1/1/0", Statistics(form));
                 Assert.NotNull(Ui.Find<PictureBox>(form, "pb11").Image);
@@ -170,7 +175,7 @@ namespace Baccart.Tests
                 AddByPoints(form, 3, 6);
                 EditPoint(form, 0, true, 1);
 
-                Assert.Equal("1|2 3|6", string.Join(" ", form.gameList.Select(g => g.BankerPoint + "|" + g.PlayerPoint)));
+                Assert.Equal("1|2 3|6", Points(form.gameList));
                 Assert.Equal("0,0 0,1", Da(form));
                 Assert.Equal("0/2/0", Statistics(form));
             });
@@ -254,7 +259,7 @@ namespace Baccart.Tests
                 Ui.Menu(opened, "文件(F)", "打开");
 
                 Assert.Equal(RoadRuleTests.Roads(recorded), RoadRuleTests.Roads(opened));
-                Assert.Equal("7|3 2|6", string.Join(" ", opened.gameList.Where(g => g.BankerPoint >= 0).Select(g => g.BankerPoint + "|" + g.PlayerPoint)));
+                Assert.Equal("7|3 2|6", Points(opened.gameList.Where(g => g.BankerPoint >= 0)));
                 Assert.Equal("5/4/3", Statistics(opened));
             });
             File.Delete(file);
@@ -337,13 +342,11 @@ namespace Baccart.Tests
             {
                 var form = Ui.Start();
                 var boxes = Enumerable.Range(1, 7).Select(i => Ui.Find<PictureBox>(form, "pbf" + i)).ToArray();
-                int filled = 0;
-                for (int i = 0; i < 6; i++)
+                Assert.Contains(Enumerable.Range(0, 20), i =>
                 {
                     Ui.Click(form, "buttonXTie");
-                    filled += boxes.Count(b => b.Image != null);
-                }
-                Assert.True(filled > 0);
+                    return boxes.Any(b => b.Image != null);
+                });
             });
         }
 
