@@ -300,6 +300,12 @@ namespace Baccart
             XiaoPanel.Width = XiaoRoad.Width - offset;
             JiaYouPanel.Width = JiaYouRoad.Width - offset;
             scorePanel.Width = scoreRoad.Width - offset;
+
+            // Widens the pictures again to the rounds the list holds; ReDraw reads the last round.
+            if (gameList.Count > 0)
+            {
+                ReDraw();
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -265,6 +265,27 @@ namespace Baccart.Tests
             File.Delete(file);
         }
 
+        [Fact]
+        public void Open_ALongGameCanBeScrolledToItsLastRoundAlsoAfterUndo()
+        {
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, string.Concat(Enumerable.Repeat("8|2|0 3|9|1 ", 30)));
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                var score = Ui.Find<PictureBox>(form, "scorePanel");
+                AnswerFileDialog(file, "Open");
+                Ui.Menu(form, "文件(F)", "打开");
+                Assert.True(score.Width >= 60 * GlobalVariables.Width_Score);
+
+                Ui.Answer(d => Ui.Press(d, "Yes"));
+                Ui.Menu(form, "编辑(E)", "撤消");
+                Assert.True(score.Width >= 59 * GlobalVariables.Width_Score);
+                Assert.True(Ui.Find<PictureBox>(form, "DaPanel").Width >= 59 * GlobalVariables.Width_Da);
+            });
+            File.Delete(file);
+        }
+
         class BitmapPrintController : PrintController
         {
             public readonly List<Bitmap> Pages = new List<Bitmap>();
