@@ -130,7 +130,11 @@ namespace Baccart
         {
             try
             {
+                // Mono's preview leaves its own controller on the document, so a later Print would
+                // draw into a preview again; the document's own controller is put back.
+                var printController = pdDocument.PrintController;
                 dlgPrintPreview.ShowDialog();
+                pdDocument.PrintController = printController;
             }
             catch (System.Drawing.Printing.InvalidPrinterException exc)
             {

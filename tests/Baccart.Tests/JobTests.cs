@@ -344,6 +344,23 @@ namespace Baccart.Tests
         }
 
         [Fact]
+        public void PrintPreview_LeavesTheDocumentToPrintOnThePrinterAfterwards()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.Start();
+                Ui.Click(form, "buttonXBank");
+                var document = (PrintDocument)Ui.Field(form, "pdDocument");
+                var printer = document.PrintController;
+                Type shown = null;
+                Ui.Answer(d => { shown = d.GetType(); d.Close(); });
+                Ui.Menu(form, "文件(F)", "打印预览");
+                Assert.Equal(typeof(PrintPreviewDialog), shown);
+                Assert.Same(printer, document.PrintController);
+            });
+        }
+
+        [Fact]
         public void About_ShowsItsMessage()
         {
             Ui.Run(() =>
