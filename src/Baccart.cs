@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
@@ -1075,6 +1076,9 @@ namespace Baccart
         /// </summary>
         private void ReDraw()
         {
+            // A draw has no mark on the derived roads, so they are sized by the last round that has one.
+            Game marked = gameList.LastOrDefault(g => g.GameResult() != WinType.Draw) ?? gameList[gameList.Count - 1];
+
             ZhuZaiPanel.Invalidate();
             AdjustScroll(ZhuZaiRoad, ZhuZaiPanel, GlobalVariables.Width_ZhuZai + 1, gameList[gameList.Count - 1].P_ZhuZai.X);
 
@@ -1082,13 +1086,13 @@ namespace Baccart
             AdjustScroll(DaRoad, DaPanel, GlobalVariables.Width_Da + 1, gameList[gameList.Count - 1].P_Da.X);
 
             DaYanZaiPanel.Invalidate();
-            AdjustScroll(DaYanZai, DaYanZaiPanel, GlobalVariables.Width_DaYanZai + 1, gameList[gameList.Count - 1].P_DaYanZai.X);
+            AdjustScroll(DaYanZai, DaYanZaiPanel, GlobalVariables.Width_DaYanZai + 1, marked.P_DaYanZai.X);
 
             XiaoPanel.Invalidate();
-            AdjustScroll(XiaoRoad, XiaoPanel, GlobalVariables.Width_Xiao + 1, gameList[gameList.Count - 1].P_Xiao.X);
+            AdjustScroll(XiaoRoad, XiaoPanel, GlobalVariables.Width_Xiao + 1, marked.P_Xiao.X);
 
             JiaYouPanel.Invalidate();
-            AdjustScroll(JiaYouRoad, JiaYouPanel, GlobalVariables.Width_JiaYou + 1, gameList[gameList.Count - 1].P_JiaYou.X);
+            AdjustScroll(JiaYouRoad, JiaYouPanel, GlobalVariables.Width_JiaYou + 1, marked.P_JiaYou.X);
 
             scorePanel.Invalidate();
             AdjustScroll(scoreRoad, scorePanel, GlobalVariables.Width_Score + 1, gameList.Count);

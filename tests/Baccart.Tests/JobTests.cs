@@ -266,21 +266,22 @@ namespace Baccart.Tests
         }
 
         [Fact]
-        public void Open_ALongGameCanBeScrolledToItsLastRoundAlsoAfterUndo()
+        public void Open_ALongGameEndingInADrawCanBeScrolledToItsLastRoundAlsoAfterUndo()
         {
             var file = Path.GetTempFileName();
-            File.WriteAllText(file, string.Concat(Enumerable.Repeat("8|2|0 3|9|1 ", 30)));
+            File.WriteAllText(file, string.Concat(Enumerable.Repeat("8|2|0 3|9|1 ", 30)) + "5|5|2 ");
             Ui.Run(() =>
             {
                 var form = Ui.Start();
                 var score = Ui.Find<PictureBox>(form, "scorePanel");
                 AnswerFileDialog(file, "Open");
                 Ui.Menu(form, "文件(F)", "打开");
-                Assert.True(score.Width >= 60 * GlobalVariables.Width_Score);
+                Assert.True(score.Width >= 61 * GlobalVariables.Width_Score);
+                Assert.True(Ui.Find<PictureBox>(form, "DaYanZaiPanel").Width >= 50 * GlobalVariables.Width_DaYanZai);
 
                 Ui.Answer(d => Ui.Press(d, "Yes"));
                 Ui.Menu(form, "编辑(E)", "撤消");
-                Assert.True(score.Width >= 59 * GlobalVariables.Width_Score);
+                Assert.True(score.Width >= 60 * GlobalVariables.Width_Score);
                 Assert.True(Ui.Find<PictureBox>(form, "DaPanel").Width >= 59 * GlobalVariables.Width_Da);
             });
             File.Delete(file);
