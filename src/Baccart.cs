@@ -849,7 +849,9 @@ namespace Baccart
                 }
 
             }
-            // Scrolls to the right end so the newest column is in view.
+            // Scrolls to the right end so the newest column is in view. Mono keeps the scroll range
+            // of a wider picture until the panel lays out again.
+            road.PerformLayout();
             road.AutoScrollPosition = new Point(road.HorizontalScroll.Maximum, 0);
         }
 

@@ -266,7 +266,7 @@ namespace Baccart.Tests
         }
 
         [Fact]
-        public void Open_ALongGameEndingInADrawCanBeScrolledToItsLastRoundAlsoAfterUndo()
+        public void Open_ALongGameEndingInADrawScrollsToItsLastRoundAlsoAfterUndoAndAShortOneAfterItStaysInView()
         {
             var file = Path.GetTempFileName();
             File.WriteAllText(file, string.Concat(Enumerable.Repeat("8|2|0 3|9|1 ", 30)) + "5|5|2 ");
@@ -283,6 +283,12 @@ namespace Baccart.Tests
                 Ui.Menu(form, "编辑(E)", "撤消");
                 Assert.True(score.Width >= 60 * GlobalVariables.Width_Score);
                 Assert.True(Ui.Find<PictureBox>(form, "DaPanel").Width >= 59 * GlobalVariables.Width_Da);
+
+                // A short game opened after it is not left scrolled out of view.
+                File.WriteAllText(file, "8|2|0 3|9|1 ");
+                AnswerFileDialog(file, "Open");
+                Ui.Menu(form, "文件(F)", "打开");
+                Assert.Equal(0, Ui.Find<PictureBox>(form, "DaPanel").Left);
             });
             File.Delete(file);
         }
