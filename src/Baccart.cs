@@ -354,11 +354,6 @@ namespace Baccart
 
         private void Open_Event(System.Object sender, System.EventArgs e)
         {
-            gameList = null;
-            gameList = new List<Game>();
-
-            ReFreshPanel();
-
             openFileDialog1.Filter = "*.txt|*.txt|*.*|*.*";
             string filePath = string.Empty;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -369,6 +364,11 @@ namespace Baccart
             {
                 return;
             }
+
+            gameList = null;
+            gameList = new List<Game>();
+
+            ReFreshPanel();
 
             System.IO.StreamReader srRead = null;
 
@@ -402,10 +402,19 @@ namespace Baccart
             var roadItems = new string[4];
             gameList = new List<Game>();
 
-            for (var i = 0; i < games.Length - 1; i++)
+            try
             {
-                roadItems = games[i].Split('|');
-                AddGameFromFile(roadItems);
+                for (var i = 0; i < games.Length - 1; i++)
+                {
+                    roadItems = games[i].Split('|');
+                    AddGameFromFile(roadItems);
+                }
+            }
+            catch
+            {
+                // A file not in the saved format opens as an empty game, as an unreadable one does.
+                MessageBox.Show("您选择的不是超级百家乐记分器2008的数据文件!");
+                gameList = new List<Game>();
             }
             ReFreshPanel();
         }

@@ -245,7 +245,9 @@ namespace Baccart.Tests
         public void Open_RebuildsEveryRoadFromAFileThatStartsWithDraws()
         {
             var file = Path.GetTempFileName();
+            var other = Path.GetTempFileName();
             File.WriteAllText(file, "-1|-1|2 -1|-1|2 7|3|0 -1|-1|0 2|6|1 -1|-1|1 -1|-1|2 -1|-1|0 -1|-1|1 \n-1|-1|1 -1|-1|0 -1|-1|0 ");
+            File.WriteAllText(other, "hello world");
             Ui.Run(() =>
             {
                 var recorded = Ui.Start();
@@ -255,6 +257,21 @@ namespace Baccart.Tests
                 }
                 var opened = Ui.Start();
                 Ui.Click(opened, "buttonXPlay");
+                // Cancelling the file dialog keeps the game; a file not in the saved format says so.
+                Ui.Answer(d => Ui.Press(d, "Cancel"));
+                Ui.Menu(opened, "文件(F)", "打开");
+                Assert.Equal("0,0", Da(opened));
+                Form said = null;
+                Ui.Answer(d =>
+                {
+                    Ui.Answer(m => { said = m; Ui.Press(m, "OK"); });
+                    d.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = other;
+                    Ui.Press(d, "Open");
+                });
+                Ui.Menu(opened, "文件(F)", "打开");
+                Assert.Contains("MessageBox", said.GetType().FullName);
+                Assert.Empty(opened.gameList);
+
                 AnswerFileDialog(file, "Open");
                 Ui.Menu(opened, "文件(F)", "打开");
 
@@ -263,6 +280,7 @@ namespace Baccart.Tests
                 Assert.Equal("5/4/3", Statistics(opened));
             });
             File.Delete(file);
+            File.Delete(other);
         }
 
         [Fact]
