@@ -123,7 +123,6 @@ namespace Baccart
             catch (System.Drawing.Printing.InvalidPrinterException exc)
             {
                 MessageBox.Show(exc.Message, "Simple Editor", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                throw;
             }
         }
 
@@ -140,7 +139,6 @@ namespace Baccart
             catch (System.Drawing.Printing.InvalidPrinterException exc)
             {
                 MessageBox.Show(exc.Message, "Simple Editor", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                throw;
             }
         }
 

@@ -365,6 +365,18 @@ namespace Baccart.Tests
                 Assert.True(Pixels(printer.Pages[2], Color.Red) > 0);
                 Assert.True(Pixels(printer.Pages[2], Color.Blue) > 0);
                 Assert.Equal(0, Pixels(printer.Pages[2], Color.Green));
+
+                // 打印 with no valid printer says so and leaves the window open; the printer the
+                // dialog chose is taken away, as when none is installed.
+                string said = null;
+                Ui.Answer(d =>
+                {
+                    Ui.Answer(m => { said = m.Text; Ui.Press(m, "OK"); });
+                    Ui.Press(d, "OK");
+                    document.PrinterSettings.PrinterName = "";
+                });
+                Ui.Menu(form, "文件(F)", "打印");
+                Assert.Equal("Simple Editor", said);
             });
         }
 
