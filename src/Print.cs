@@ -63,8 +63,8 @@ namespace Baccart
         private static int DaWhenOnlyDraw(PrintPageEventArgs e)
         {
             Rectangle rect;
-            // The mark is placed at the top-left corner of the page margins.
-            rect = new Rectangle(e.MarginBounds.X, e.MarginBounds.Y, GlobalVariables.Width_Da - 1, GlobalVariables.Width_Da - 1);
+            // The mark takes the first cell of the Da road, at PrintDa's origin and cell size.
+            rect = new Rectangle(20, 30, GlobalVariables.Width_JiaYou - 1, GlobalVariables.Width_JiaYou - 1);
             e.Graphics.FillEllipse(new SolidBrush(Color.Green), rect);
             // Moves the text down 2 so the character sits lower inside the circle.
             rect.Y += 2;
