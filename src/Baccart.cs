@@ -152,9 +152,9 @@ namespace Baccart
             // Four printed lines per row of games: 25 games at 10 per row give 3 rows, so 12
             // lines; a partial row still takes its 4 lines.
             int totalRows = gameList.Count / GlobalVariables.ColumnsInARow;
-            int remaider = gameList.Count % GlobalVariables.ColumnsInARow;
+            int remainder = gameList.Count % GlobalVariables.ColumnsInARow;
 
-            totalLines = remaider != 0 ? (totalRows + 1) * 4 : totalRows * 4;
+            totalLines = remainder != 0 ? (totalRows + 1) * 4 : totalRows * 4;
             pagePrinted = 0;
         }
         int totalLines = 0;
@@ -177,7 +177,7 @@ namespace Baccart
                     e.HasMorePages = true;
                     pagePrinted++;
                     break;
-                case 2: PrintItem.CaldulatedRoad(gameList, e);
+                case 2: PrintItem.CalculatedRoad(gameList, e);
                     e.HasMorePages = false;
                     break;
                 default:
@@ -497,17 +497,17 @@ namespace Baccart
         {
             Game game = new Game(gameList.Count, bankerPoint, playerPoint);
 
-            WinType temp = game.GameResult();
+            WinType winType = game.GameResult();
 
-            game.P_ZhuZai = ZhuZaiPosition(gameList.Count, temp);
-            game.P_Da = DaPosition(gameList.Count, temp);
+            game.P_ZhuZai = ZhuZaiPosition(gameList.Count, winType);
+            game.P_Da = DaPosition(gameList.Count, winType);
             gameList.Add(game);
 
-            if (temp != WinType.Draw)
+            if (winType != WinType.Draw)
             {
-                game.P_DaYanZai = DaYanZaiPosition(gameList.Count, temp);
-                game.P_Xiao = XiaoPosition(gameList.Count, temp);
-                game.P_JiaYou = JiaYouPosition(gameList.Count, temp);
+                game.P_DaYanZai = DaYanZaiPosition(gameList.Count, winType);
+                game.P_Xiao = XiaoPosition(gameList.Count, winType);
+                game.P_JiaYou = JiaYouPosition(gameList.Count, winType);
             }
             Prediction();
         }
@@ -849,10 +849,10 @@ namespace Baccart
             {
                 // Needed width is one cell per column: cell width 20 and last column 9 give 200
                 // pixels.
-                var tempPanelWidth = width * (lastX + 1);
-                if (road.Width < tempPanelWidth)
+                var neededWidth = width * (lastX + 1);
+                if (road.Width < neededWidth)
                 {
-                    picture.Width = tempPanelWidth;
+                    picture.Width = neededWidth;
                 }
 
             }
@@ -1316,17 +1316,17 @@ namespace Baccart
                 // SW_SHOWNOACTIVATE opens the page without taking focus from this window.
                 ShellExecute(IntPtr.Zero, "open", "http://shop.vendor.example", "", "", ShowCommands.SW_SHOWNOACTIVATE);
                 var r = new Random();
-                var radonResult = r.Next(1, 15);
-                endTime = now.AddMinutes(radonResult);
-                if (radonResult >= 7)
+                var randomMinutes = r.Next(1, 15);
+                endTime = now.AddMinutes(randomMinutes);
+                if (randomMinutes >= 7)
                 {
                     ShellExecute(IntPtr.Zero, "open", "http://www.scorer.example/adver", "", "", ShowCommands.SW_SHOWNOACTIVATE);
                 }
-                if (radonResult == 2)
+                if (randomMinutes == 2)
                 {
                     ShellExecute(IntPtr.Zero, "open", "http://www.scorer.example", "", "", ShowCommands.SW_SHOWNOACTIVATE);
                 }
-                if (radonResult == 1)
+                if (randomMinutes == 1)
                 {
                     ShellExecute(IntPtr.Zero, "open", "http://blog.vendor.example", "", "", ShowCommands.SW_SHOWNOACTIVATE);
                 }

@@ -220,7 +220,7 @@ namespace Baccart
         /// Prints the three derived trend displays, one game per pass. Draws are never drawn on
         /// them.
         /// </summary>
-        public static int CaldulatedRoad(IList<Game> gameList, PrintPageEventArgs e)
+        public static int CalculatedRoad(IList<Game> gameList, PrintPageEventArgs e)
         {
             for (int i = 0; i < gameList.Count; i++)
             {
