@@ -204,7 +204,6 @@ namespace Baccart
             if (result == DialogResult.Yes)
             {
                 // Starting a new list drops all rounds; the panels are then refreshed from it.
-                gameList = null;
                 gameList = new List<Game>();
 
                 ReFreshPanel();
@@ -288,9 +287,7 @@ namespace Baccart
             scorePanel.Refresh();
 
             // Clears the six hint boxes so no hint from the old list stays on screen.
-            PictureBox ball11 = pb11, ball12 = pb12, ball13 = pb13, ball21 = pb21, ball22 = pb22, ball23 = pb23;
-            pb23.Image = null;
-            ball11.Image = ball12.Image = ball13.Image = ball21.Image = ball22.Image = null;
+            pb11.Image = pb12.Image = pb13.Image = pb21.Image = pb22.Image = pb23.Image = null;
 
             Statistic_Paint();
 
@@ -363,7 +360,6 @@ namespace Baccart
                 return;
             }
 
-            gameList = null;
             gameList = new List<Game>();
 
             ReFreshPanel();
@@ -397,7 +393,7 @@ namespace Baccart
             // The saved format is "banker|player|result " per game. The split leaves an empty
             // token after the final space, so the last entry is skipped.
             var games = readLine.Split(' ');
-            var roadItems = new string[4];
+            string[] roadItems;
             gameList = new List<Game>();
 
             try
@@ -441,7 +437,6 @@ namespace Baccart
 
         private void InitRecords()
         {
-            gameList = null;
             gameList = new List<Game>();
         }
 
@@ -697,7 +692,6 @@ namespace Baccart
             {
                 if ((gameList[i].P_Da.X == x) && (gameList[i].P_Da.Y == 0) && (!gameList[i].GameResult().Equals(WinType.Draw)))
                 {
-                    gameList[i].GameResult();
                     break;
                 }
             }
@@ -872,7 +866,7 @@ namespace Baccart
         {
             Position pos = new Position();
 
-            int x = Convert.ToInt32(count / GlobalVariables.LineCount_ZhuZai);
+            int x = count / GlobalVariables.LineCount_ZhuZai;
             pos.X = x;
             pos.Y = count - (GlobalVariables.LineCount_ZhuZai * x);
 
@@ -1535,9 +1529,7 @@ namespace Baccart
         private string forecast()
         {
             //产生随机数
-            System.Random ran = new Random();
-            string s = CreateRand(ran);
-            return s;
+            return CreateRand(new Random());
         }
 
         /// <summary>
@@ -1548,8 +1540,7 @@ namespace Baccart
         {
             // The trailing space is kept in the string; Convert.ToInt32 accepts trailing white
             // space when it is parsed.
-            string strMsg = string.Format("{0} ", random.Next());
-            return strMsg;
+            return string.Format("{0} ", random.Next());
         }
         #endregion 七星分析
 

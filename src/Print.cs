@@ -35,7 +35,7 @@ namespace Baccart
                     int index = j + i / 4 * GlobalVariables.ColumnsInARow;
                     // The cast relies on PrintType being numbered 0 to 3 in the same order as the
                     // rows of a band.
-                    DrawItem.Print(e.Graphics, index, gameList[index], (PrintType)((i) % 4), X, Y);
+                    DrawItem.Print(e.Graphics, index, gameList[index], (PrintType)(i % 4), X, Y);
                 }
             }
             return 0;
