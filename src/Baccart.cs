@@ -149,7 +149,7 @@ namespace Baccart
         /// <param name="e"></param>
         private void pdDocument_BeginPrint(object sender, PrintEventArgs e)
         {
-            // Four printed lines per row of games: 25 games at 10 per row give 3 rows, so 12
+            // Four printed lines per row of games: 45 games at 20 per row give 3 rows, so 12
             // lines; a partial row still takes its 4 lines.
             int totalRows = gameList.Count / GlobalVariables.ColumnsInARow;
             int remainder = gameList.Count % GlobalVariables.ColumnsInARow;
@@ -679,7 +679,7 @@ namespace Baccart
         /// </summary>
         private int GetBallsCount(int x)
         {
-            if (x < 0) //m1-1=-1
+            if (x < 0)
             {
                 return -1;
             }
@@ -711,7 +711,7 @@ namespace Baccart
         }
 
         /// <summary>
-        /// get current biggest x where it's y = 0 and given positionX is its positionY
+        /// Returns the nearest game at or before index x that is not a draw, or null when there is none.
         /// </summary>
         /// <param name="x"></param>
         /// <returns></returns>
@@ -742,12 +742,12 @@ namespace Baccart
         }
 
         /// <summary>
-        /// get x position of balls in a column AND in same color
-        /// start with end of gameList
+        /// Going back from start, finds the game that has a game of the same result above it in the
+        /// same Da column (two balls in a column and in the same colour).
         /// </summary>
-        /// <returns>return -1 when found nothing</returns>
+        /// <returns>the index of that game, or the index where the search stopped at the start of the list</returns>
         /// 
-        private int GetXOfTwoBallsInSameColor(int start)
+        private int GetIndexOfTwoBallsInSameColor(int start)
         {
             int tempStart;
 
@@ -945,7 +945,7 @@ namespace Baccart
                     // Lower in a column, compare this column's depth so far with the length of the
                     // column one step to the left of the column where this run began; equal gives
                     // PlayerWin.
-                    typeCurrent = ((GetSameTypeCount(count - 1) - 1) == (GetBallsCount(gameList[GetXOfTwoBallsInSameColor(count - 1)].P_Da.X - 1))) ? WinType.PlayerWin : WinType.BankerWin;
+                    typeCurrent = ((GetSameTypeCount(count - 1) - 1) == (GetBallsCount(gameList[GetIndexOfTwoBallsInSameColor(count - 1)].P_Da.X - 1))) ? WinType.PlayerWin : WinType.BankerWin;
                 }
                 gameList[count - 1].Type_DaYanZai = typeCurrent;
                 int i = count - 2;
@@ -996,7 +996,7 @@ namespace Baccart
                 }
                 else
                 {
-                    typeCurrent = ((GetSameTypeCount(count - 1) - 1) == (GetBallsCount(gameList[GetXOfTwoBallsInSameColor(count - 1)].P_Da.X - 2))) ? WinType.PlayerWin : WinType.BankerWin;
+                    typeCurrent = ((GetSameTypeCount(count - 1) - 1) == (GetBallsCount(gameList[GetIndexOfTwoBallsInSameColor(count - 1)].P_Da.X - 2))) ? WinType.PlayerWin : WinType.BankerWin;
                 }
                 gameList[count - 1].Type_Xiao = typeCurrent;
                 int i = count - 2;
@@ -1042,7 +1042,7 @@ namespace Baccart
                 }
                 else
                 {
-                    typeCurrent = ((GetSameTypeCount(count - 1) - 1) == (GetBallsCount(gameList[GetXOfTwoBallsInSameColor(count - 1)].P_Da.X - 3))) ? WinType.PlayerWin : WinType.BankerWin;
+                    typeCurrent = ((GetSameTypeCount(count - 1) - 1) == (GetBallsCount(gameList[GetIndexOfTwoBallsInSameColor(count - 1)].P_Da.X - 3))) ? WinType.PlayerWin : WinType.BankerWin;
                 }
                 gameList[count - 1].Type_JiaYou = typeCurrent;
                 int i = count - 2;

@@ -20,7 +20,7 @@ namespace Baccart
             int x0 = e.MarginBounds.Left;
             int y0 = e.MarginBounds.Top;
 
-            // Print each line of the file.
+            // Print each line of the score panel.
             for (; i < totalLines; i++)
             {
                 // Row i belongs to band i / 4, which starts at game (i / 4) * ColumnsInARow. With
